@@ -683,6 +683,7 @@ namespace Welvano
             try
             {
                 About frmAbout = new About();
+                frmAbout.ShowDialog();
             }
             catch (Exception)
             {
