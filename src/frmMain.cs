@@ -830,11 +830,14 @@ namespace Welvano
         /// Plays the exit animations and then ends the application. Thread.Sleep blocks the UI
         /// thread for 2 seconds so the Hide animation can run before the character is removed. The
         /// form is hidden first so only the character stays visible.
+        /// FormClosing is detached first: Application.Exit raises it again for this form, and
+        /// SaddlyExit would then run once more.
         /// </summary>
         private void SaddlyExit()
         {
             try
             {
+                FormClosing -= new FormClosingEventHandler(Form1_FormClosing);
                 Character.Play("RestPose");
                 Character.Play("Sad");
                 Hide(); Character.Play("Hide");
