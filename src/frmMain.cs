@@ -750,6 +750,7 @@ namespace Welvano
                     txtText.ScrollBars = RichTextBoxScrollBars.ForcedVertical;
                 }
                 txtText.WordWrap = Word_WraptoolStripMenuItem.Checked;
+                wordwrapToolStripMenuItem.Checked = Word_WraptoolStripMenuItem.Checked;
             }
             catch (Exception)
             {
