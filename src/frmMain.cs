@@ -255,7 +255,8 @@ namespace Welvano
         {
             try
             {
-                voice_speed = 1;
+                // Matches trackbar value 2 on the speed trackbar: step 2 gives 100.
+                voice_speed = 100;
                 // Matches trackbar value 4 on the volume trackbar: 10^4 = 10000.
                 voice_volume = 10000;
                 InitializeComponent();

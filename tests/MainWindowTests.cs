@@ -16,7 +16,7 @@ namespace Welvano.Tests
                 main.txtText.Text = "Hello";
                 Ui.Click(main, "btnSpeak");
 
-                Assert.Matches(@"Speak \\Spd=\d+\\\\Vol=\d+\\Hello\r?\n", Ui.Requests());
+                Assert.Matches(@"Speak \\Spd=100\\\\Vol=10000\\Hello\r?\n", Ui.Requests());
                 Assert.True(Ui.Get<Button>(main, "btnShut_up").Enabled);
             }
         }
