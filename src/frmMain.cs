@@ -470,7 +470,7 @@ namespace Welvano
         /// <summary>
         /// The designer wires this handler to trcVolume, even though its name mentions voice.
         /// Values run from 1 to 6. A value of 6 is pinned to 65535 and shown as "Max". Lower values
-        /// use a power of ten, so 3 gives 1000 and is shown as "30".
+        /// use a power of ten, kept at most 65535, so 3 gives 1000 and is shown as "30".
         /// </summary>
         private void trcVoice_Scroll(object sender, EventArgs e)
         {
@@ -484,7 +484,7 @@ namespace Welvano
                 }
                 else
                 {
-                    voice_volume = Math.Pow(10, trcVolume.Value);
+                    voice_volume = Math.Min(Math.Pow(10, trcVolume.Value), 65535);
                     lbl_volume.Text = D_Volume.Text = Convert.ToString(trcVolume.Value * 10);
                 }
             }

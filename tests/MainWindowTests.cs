@@ -127,6 +127,11 @@ namespace Welvano.Tests
                 Ui.Click(main, "btnSpeak");
                 Assert.Contains(@"\Vol=1000\Hi", Ui.Requests());
                 Assert.Equal("30", Ui.Get<Label>(main, "lbl_volume").Text);
+
+                volume.Value = 5;
+                Ui.Raise(volume, "OnScroll", EventArgs.Empty);
+                Ui.Click(main, "btnSpeak");
+                Assert.Contains(@"\Vol=65535\Hi", Ui.Requests());
             }
         }
 
