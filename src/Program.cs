@@ -34,7 +34,10 @@ namespace Welvano
                    } else Application.Run(new frmMain(System.Convert.ToString(args[0])));
                }
            }
-           catch (Exception) { }
+           catch (Exception ex)
+           {
+               MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+           }
        } //Main
     }
 }
