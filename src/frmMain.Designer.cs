@@ -242,7 +242,7 @@ namespace Welvano
             this.trcVolume.Size = new System.Drawing.Size(138, 45);
             this.trcVolume.TabIndex = 8;
             this.trcVolume.Value = 4;
-            this.trcVolume.Scroll += new System.EventHandler(this.trcVoice_Scroll);
+            this.trcVolume.Scroll += new System.EventHandler(this.trcVolume_Scroll);
             // 
             // trcSpeed
             // 
@@ -253,7 +253,7 @@ namespace Welvano
             this.trcSpeed.Size = new System.Drawing.Size(138, 45);
             this.trcSpeed.TabIndex = 9;
             this.trcSpeed.Value = 2;
-            this.trcSpeed.Scroll += new System.EventHandler(this.trcVolume_Scroll);
+            this.trcSpeed.Scroll += new System.EventHandler(this.trcSpeed_Scroll);
             // 
             // label3
             // 

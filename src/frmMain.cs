@@ -468,11 +468,10 @@ namespace Welvano
 
         #region Volume Trackbar
         /// <summary>
-        /// The designer wires this handler to trcVolume, even though its name mentions voice.
         /// Values run from 1 to 6. A value of 6 is pinned to 65535 and shown as "Max". Lower values
         /// use a power of ten, kept at most 65535, so 3 gives 1000 and is shown as "30".
         /// </summary>
-        private void trcVoice_Scroll(object sender, EventArgs e)
+        private void trcVolume_Scroll(object sender, EventArgs e)
         {
             try
             {
@@ -496,11 +495,10 @@ namespace Welvano
 
         #region Speed Trackbar
         /// <summary>
-        /// The designer wires this handler to trcSpeed, even though its name mentions volume. Each
-        /// step adds 50 to the speed, from 50 at step 1 to 300 at step 6. Steps 3 and 4 both show
-        /// "Normal".
+        /// Each step adds 50 to the speed, from 50 at step 1 to 300 at step 6. Steps 3 and 4 both
+        /// show "Normal".
         /// </summary>
-        private void trcVolume_Scroll(object sender, EventArgs e)
+        private void trcSpeed_Scroll(object sender, EventArgs e)
         {
             try
             {
