@@ -821,7 +821,7 @@ namespace Welvano
             this.lnk_Language_Panel.TabIndex = 19;
             this.lnk_Language_Panel.TabStop = true;
             this.lnk_Language_Panel.Text = "Language panel...";
-            this.lnk_Language_Panel.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel2_LinkClicked);
+            this.lnk_Language_Panel.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnk_Language_Panel_LinkClicked);
             // 
             // fontDialog1
             // 

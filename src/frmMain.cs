@@ -972,13 +972,13 @@ namespace Welvano
         }
         #endregion
 
-        #region Language Panel (linkLabel2_LinkClicked)
+        #region Language Panel (lnk_Language_Panel_LinkClicked)
         /// <summary>
         /// Like Register, the options form is created on first use through the exception path. The
         /// language flags are passed only when it is constructed, so a form that already exists
         /// keeps the flags it was built with.
         /// </summary>
-        private void linkLabel2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void lnk_Language_Panel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             try
             {
@@ -1057,7 +1057,7 @@ namespace Welvano
         {
             try
             {
-                linkLabel2_LinkClicked(null, null);
+                lnk_Language_Panel_LinkClicked(null, null);
             }
             catch (Exception)
             {
