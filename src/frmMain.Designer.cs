@@ -875,11 +875,11 @@ namespace Welvano
             this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Hide;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "CalvaTix - Language Reader";
-            this.Deactivate += new System.EventHandler(this.Form1_Deactivate);
-            this.Load += new System.EventHandler(this.Form1_Load);
-            this.Activated += new System.EventHandler(this.Form1_Activated);
-            this.Move += new System.EventHandler(this.Form1_Move);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form1_FormClosing);
+            this.Deactivate += new System.EventHandler(this.frmMain_Deactivate);
+            this.Load += new System.EventHandler(this.frmMain_Load);
+            this.Activated += new System.EventHandler(this.frmMain_Activated);
+            this.Move += new System.EventHandler(this.frmMain_Move);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmMain_FormClosing);
             ((System.ComponentModel.ISupportInitialize)(this.axAgent1)).EndInit();
             this.contextMenuStrip1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.trcVolume)).EndInit();

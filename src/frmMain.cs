@@ -295,13 +295,13 @@ namespace Welvano
         }
         #endregion
 
-        #region Form1_Load
+        #region frmMain_Load
         /// <summary>
         /// Loads the character from the working directory and places it near the bottom-right
         /// corner of the form. The position is offset by 20 px horizontally and 15 px vertically
         /// and is cast to short, as the Agent properties require.
         /// </summary>
-        private void Form1_Load(object sender, EventArgs e)
+        private void frmMain_Load(object sender, EventArgs e)
         {
             try
             {
@@ -334,13 +334,13 @@ namespace Welvano
 
         /// <summary>
         /// Deactivate is detached first. SaddlyExit hides the form, and without this the hide would
-        /// raise Form1_Deactivate and hide the character before its exit animations play.
+        /// raise frmMain_Deactivate and hide the character before its exit animations play.
         /// </summary>
-        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmMain_FormClosing(object sender, FormClosingEventArgs e)
         {
             try
             {
-                Deactivate -= new EventHandler(Form1_Deactivate);
+                Deactivate -= new EventHandler(frmMain_Deactivate);
                 SaddlyExit();
             }
             catch (Exception)
@@ -837,7 +837,7 @@ namespace Welvano
         {
             try
             {
-                FormClosing -= new FormClosingEventHandler(Form1_FormClosing);
+                FormClosing -= new FormClosingEventHandler(frmMain_FormClosing);
                 Character.Play("RestPose");
                 Character.Play("Sad");
                 Hide(); Character.Play("Hide");
@@ -856,7 +856,7 @@ namespace Welvano
         {
             try
             {
-                Deactivate -= new EventHandler(Form1_Deactivate);
+                Deactivate -= new EventHandler(frmMain_Deactivate);
                 SaddlyExit();
             }
             catch (Exception)
@@ -879,14 +879,14 @@ namespace Welvano
         }
         #endregion
 
-        #region Form1_Move
+        #region frmMain_Move
         /// <summary>
         /// Keeps the character beside the form while it moves, using a 25 px horizontal offset
-        /// instead of the 20 px used at load. Character is null until Form1_Load has run, and the
+        /// instead of the 20 px used at load. Character is null until frmMain_Load has run, and the
         /// check guards moves that happen before then. Minimizing hides the character, and
         /// restoring shows it.
         /// </summary>
-        private void Form1_Move(object sender, EventArgs e)
+        private void frmMain_Move(object sender, EventArgs e)
         {
             try
             {
@@ -905,8 +905,8 @@ namespace Welvano
         }
         #endregion
 
-        #region Form1_Deactivate
-        private void Form1_Deactivate(object sender, EventArgs e)
+        #region frmMain_Deactivate
+        private void frmMain_Deactivate(object sender, EventArgs e)
         {
             try
             {
@@ -918,8 +918,8 @@ namespace Welvano
         }
         #endregion
 
-        #region Form1_Activated
-        private void Form1_Activated(object sender, EventArgs e)
+        #region frmMain_Activated
+        private void frmMain_Activated(object sender, EventArgs e)
         {
             try
             {
@@ -1071,7 +1071,7 @@ namespace Welvano
             try
             {
                 // This resolves against the process current directory, not
-                // Program.Working_directory, which Form1_Load uses.
+                // Program.Working_directory, which frmMain_Load uses.
                 Process.Start(Environment.CurrentDirectory.ToString() + @"\Help.chm");
             }
             catch (Exception)
