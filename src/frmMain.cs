@@ -17,7 +17,7 @@ namespace Welvano
         StreamReader sr;
         StreamWriter sw;
         RegistryKey key;
-        System.ComponentModel.TypeConverter tc;
+        System.ComponentModel.TypeConverter tcFont;
         System.ComponentModel.TypeConverter tcColor;
         bool American_English;
         bool British_English;
@@ -46,7 +46,7 @@ namespace Welvano
         {
             try
             {
-                key.SetValue("Font", tc.ConvertToString(txtText.Font));
+                key.SetValue("Font", tcFont.ConvertToString(txtText.Font));
                 key.SetValue("FontColor", tcColor.ConvertToString(txtText.ForeColor));
             }
             catch (NullReferenceException)
@@ -57,7 +57,7 @@ namespace Welvano
                     // CreateSubKey opens the key if it already exists, so this also covers a key
                     // that was opened earlier but left null.
                     key = Registry.CurrentUser.CreateSubKey(@"Software\CalvaTix\Language_Reader", RegistryKeyPermissionCheck.ReadWriteSubTree);
-                    key.SetValue("Font", tc.ConvertToString(txtText.Font));
+                    key.SetValue("Font", tcFont.ConvertToString(txtText.Font));
                     key.SetValue("FontColor", tcColor.ConvertToString(txtText.ForeColor));
                 }
                 catch (Exception)
@@ -78,9 +78,9 @@ namespace Welvano
             try
             {
                 key = Registry.CurrentUser.OpenSubKey(@"Software\CalvaTix\Language_Reader", RegistryKeyPermissionCheck.ReadWriteSubTree);
-                // tc and tcColor must be assigned before this runs; Initializer sets them just
+                // tcFont and tcColor must be assigned before this runs; Initializer sets them just
                 // before calling Edit_Registry.
-                txtText.Font = (Font)(tc.ConvertFromString(key.GetValue("Font").ToString()));
+                txtText.Font = (Font)(tcFont.ConvertFromString(key.GetValue("Font").ToString()));
                 txtText.ForeColor = (Color)(tcColor.ConvertFromString(key.GetValue("FontColor").ToString()));
             }
             catch (NullReferenceException)
@@ -260,7 +260,7 @@ namespace Welvano
                 // Matches trackbar value 4 on the volume trackbar: 10^4 = 10000.
                 voice_volume = 10000;
                 InitializeComponent();
-                tc = TypeDescriptor.GetConverter(typeof(Font));
+                tcFont = TypeDescriptor.GetConverter(typeof(Font));
                 tcColor = TypeDescriptor.GetConverter(typeof(Color));
                 Edit_Registry();
             }
