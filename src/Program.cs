@@ -31,7 +31,7 @@ namespace Welvano
                        // The match on "REGISTER" is case-sensitive, and any other first argument
                        // is passed to frmMain.
                        Application.Run(new Register());
-                   } else Application.Run(new frmMain(System.Convert.ToString(args[0])));
+                   } else Application.Run(new frmMain(args[0]));
                }
            }
            catch (Exception ex)

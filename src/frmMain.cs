@@ -1072,7 +1072,7 @@ namespace Welvano
             {
                 // This resolves against the process current directory, not
                 // Program.Working_directory, which frmMain_Load uses.
-                Process.Start(Environment.CurrentDirectory.ToString() + @"\Help.chm");
+                Process.Start(Environment.CurrentDirectory + @"\Help.chm");
             }
             catch (Exception)
             {
